@@ -1,7 +1,6 @@
 #:include src/GameInfor.cs
 #:include stubs/UnityEngine.cs
 #:package StbImageSharp@2.30.16
-#:property PublishAot=false
 using UnityEngine;
 
 var infor = new GameInfor { ImageGame = args[0], LinkGame = args[1] };

@@ -18,6 +18,7 @@ public class GameInfor : MonoBehaviour {
     private IEnumerator WaitAndPrint(float waitTime) {
         WWW www = new WWW(ImageGame);
         yield return www;
+        if (www.error != null) yield break;
         Render.sprite = Sprite.Create(www.texture, new Rect(0, 0, www.texture.width, www.texture.height),new Vector2(0.5f,0.5f));
         // Every picture ends up the same height; a 270-pixel-tall image gets scale 0.5.
         float scale=135.0f/www.texture.height;

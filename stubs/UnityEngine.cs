@@ -1,14 +1,12 @@
-// Stand-in for the Unity engine: only what GameInfor calls.
-using System.Collections;
+// Stand-in for the Unity engine.
 using System.Reflection;
 
 namespace UnityEngine;
 
 public class MonoBehaviour {
     public GameObject gameObject = new();
-    public void StartCoroutine(IEnumerator routine) { while (routine.MoveNext()); }
-    public void SendMessage(string methodName) =>
-        GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+    public void StartCoroutine(System.Collections.IEnumerator routine) { while (routine.MoveNext()); }
+    public void SendMessage(string methodName) => GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
     public static void print(object message) => Console.WriteLine(message);
 }
 
@@ -27,9 +25,10 @@ public class Sprite { public static Sprite Create(Texture2D texture, Rect rect, 
 public class SpriteRenderer { public Sprite sprite; }
 public class BoxCollider2D { }
 
-public class WWW(string url) {
-    StbImageSharp.ImageResult image = StbImageSharp.ImageResult.FromMemory(new System.Net.WebClient().DownloadData(url));
-    public Texture2D texture => new(image.Width, image.Height);
+public class WWW {
+    public Exception error;
+    public Texture2D texture;
+    public WWW(string url) { try { var image = StbImageSharp.ImageResult.FromMemory(new System.Net.WebClient().DownloadData(url)); texture = new(image.Width, image.Height); } catch (Exception e) { error = e; } }
 }
 
 public class Application {
