@@ -12,10 +12,10 @@ public class GameInfor : MonoBehaviour {
     }
     
     public void UpdateImage() {
-        StartCoroutine(WaitAndPrint(0f));   
+        StartCoroutine(LoadImage(0f));   
     }
     
-    private IEnumerator WaitAndPrint(float waitTime) {
+    private IEnumerator LoadImage(float waitTime) {
         WWW www = new WWW(ImageGame);
         yield return www;
         if (www.error != null) yield break;
